@@ -3,15 +3,9 @@ using System.Web;
 using System.Xml;
 using System.Collections.Generic;
 using System;
-using Ramco.VW.RT.Web.Core;
-using Ramco.VW.RT.Core;
-using Ramco.VW.RT.ILBOBase;
-using Ramco.VW.RT.AppWorkStudio.InfoBeansBase;
-using Ramco.VW.RT.Web.Controls;
-using Ramco.VW.RT.Utilities;
-using Ramco.VW.RT.Web.DomainObject;
-using Ramco.VW.RT.InfoBeansBase;
-using Plf.Ramco.WebCallout.Interface;
+using Norvano.VW.RT.Web.Core;
+using Norvano.VW.RT.Web.Controls;
+using Plf.Norvano.WebCallout.Interface;
 
 namespace prtvwservinfo_
 {
@@ -870,8 +864,8 @@ namespace prtvwservinfo_
         /// </summary>
         /// <param name="htContextItems">The context items available in the Web Controller.</param>
         /// <param name="sControlID">The ID of the web control for which the Web Controller is requesting the ILBO.</param>
-        /// <returns>Ramco.VW.RT.Web.Controls.IControl </returns>
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref string sControlID)
+        /// <returns>Norvano.VW.RT.Web.Controls.IControl </returns>
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_Start(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref string sControlID)
         {
             // Returns null for every sControlID. sControlID arrives by ref, so assigning it here
             // would change the ID the caller goes on to look up.
@@ -894,8 +888,8 @@ namespace prtvwservinfo_
         /// </summary>
         /// <param name="htContextItems">The context items available in the Web Controller.</param>
         /// <param name="sControlID">The ID of the web control for which the Web Controller is requesting the ILBO.</param>
-        /// <returns>Ramco.VW.RT.Web.Controls.IControl </returns>
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_Start(ref System.Collections.Hashtable htContextItems, ref string sControlID)
+        /// <returns>Norvano.VW.RT.Web.Controls.IControl </returns>
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_Start(ref System.Collections.Hashtable htContextItems, ref string sControlID)
         {
             // Hashtable counterpart of GetControl_Start; it also returns null.
             IControl oControl = null;
@@ -916,8 +910,8 @@ namespace prtvwservinfo_
         /// </summary>
         /// <param name="htContextItems">The context items available in the Web Controller.</param>
         /// <param name="sControlID">The ID of the web control for which the Web Controller is requesting the ILBO.</param>
-        /// <returns>Ramco.VW.RT.Web.Controls.IControl </returns>
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref string sControlID)
+        /// <returns>Norvano.VW.RT.Web.Controls.IControl </returns>
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref string sControlID)
         {
             // Returns null after GetControl has run, for every sControlID.
             IControl oControl = null;
@@ -938,8 +932,8 @@ namespace prtvwservinfo_
         /// </summary>
         /// <param name="htContextItems">The context items available in the Web Controller.</param>
         /// <param name="sControlID">The ID of the web control for which the Web Controller is requesting the ILBO.</param>
-        /// <returns>Ramco.VW.RT.Web.Controls.IControl </returns>
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.Hashtable htContextItems, ref string sControlID)
+        /// <returns>Norvano.VW.RT.Web.Controls.IControl </returns>
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.Hashtable htContextItems, ref string sControlID)
         {
             // Hashtable counterpart of GetControl_End.
             IControl oControl = null;
@@ -961,8 +955,8 @@ namespace prtvwservinfo_
         /// <param name="htContextItems">The context items available in the Web Controller.</param>
         /// <param name="sControlID">The ID of the web control for which the Web Controller is requesting the ILBO.</param>
         /// <param name="exx">The exception that occurred.</param>
-        /// <returns>Ramco.VW.RT.Web.Controls.IControl </returns>
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref string sControlID, ref System.Exception exx)
+        /// <returns>Norvano.VW.RT.Web.Controls.IControl </returns>
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref string sControlID, ref System.Exception exx)
         {
             // Returns null from the error path as well. exx arrives by ref and is left as
             // received.
@@ -985,8 +979,8 @@ namespace prtvwservinfo_
         /// <param name="htContextItems">The context items available in the Web Controller.</param>
         /// <param name="sControlID">The ID of the web control for which the Web Controller is requesting the ILBO.</param>
         /// <param name="exx">The exception that occurred.</param>
-        /// <returns>Ramco.VW.RT.Web.Controls.IControl </returns>
-        public Ramco.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref string sControlID, ref System.Exception exx)
+        /// <returns>Norvano.VW.RT.Web.Controls.IControl </returns>
+        public Norvano.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref string sControlID, ref System.Exception exx)
         {
             // Hashtable counterpart; exx is left as received.
             IControl oControl = null;
@@ -1408,8 +1402,8 @@ namespace prtvwservinfo_
         /// </summary>
         /// <param name="sVariable">The name of the global variable.</param>
         /// <param name="htContextItems">The context items available in the Web Controller.</param>
-        /// <returns>Ramco.VW.RT.Web.Controls.IGlobalVariable </returns>
-        public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
+        /// <returns>Norvano.VW.RT.Web.Controls.IGlobalVariable </returns>
+        public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             // Overloads the interface GetVariable through its by-ref parameters. It returns null
             // for every sVariable.
@@ -1430,8 +1424,8 @@ namespace prtvwservinfo_
         /// </summary>
         /// <param name="sVariable">The name of the global variable.</param>
         /// <param name="htContextItems">The context items available in the Web Controller.</param>
-        /// <returns>Ramco.VW.RT.Web.Controls.IGlobalVariable </returns>
-        public Ramco.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Hashtable htContextItems)
+        /// <returns>Norvano.VW.RT.Web.Controls.IGlobalVariable </returns>
+        public Norvano.VW.RT.Web.Controls.IGlobalVariable GetVariable(ref string sVariable, ref System.Collections.Hashtable htContextItems)
         {
             // Hashtable counterpart; it also returns null.
             try
@@ -3004,7 +2998,7 @@ namespace prtvwservinfo_
         /// <param name="reqState">Can be used to set the request state data.</param>
         /// <param name="htContextItems">The context items.</param>
         /// <returns>bool.TRUE - when the execution of the method is successful.</returns>
-        public bool BeginPerformTask_Start(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
+        public bool BeginPerformTask_Start(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             // The async hooks have no try/catch. An exception raised in one reaches the caller
             // unwrapped and is never written to the message list.
@@ -3018,7 +3012,7 @@ namespace prtvwservinfo_
         /// <param name="reqState">Can be used to set the request state data.</param>
         /// <param name="htContextItems">The context items.</param>
         /// <returns>bool.TRUE - when the execution of the method is successful.</returns>
-        public bool BeginPerformTask_End(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
+        public bool BeginPerformTask_End(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems)
         {
             // Returns true with no try/catch; anything added here propagates unwrapped and
             // unlogged.
@@ -3067,7 +3061,7 @@ namespace prtvwservinfo_
         /// <param name="IHandler">The IScreenObjectLauncher object</param>
         /// <param name="IDBroker">The IDataBroker object</param>
         /// <returns>bool.TRUE - when the execution of the method is successful.</returns>
-        public bool BeginPerformTask_After_Context(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        public bool BeginPerformTask_After_Context(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             // The by-ref context, session manager, message object, launcher and broker are all
             // left as received.
@@ -3086,7 +3080,7 @@ namespace prtvwservinfo_
         /// <param name="IHandler">The IScreenObjectLauncher object</param>
         /// <param name="IDBroker">The IDataBroker object</param>
         /// <returns>bool.TRUE - when the execution of the method is successful.</returns>
-        public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
+        public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker)
         {
             // Returns true before the service call, with every by-ref argument unchanged.
             return true;
@@ -3148,7 +3142,7 @@ namespace prtvwservinfo_
         /// <param name="htContextItems">The context items.</param>
         /// <param name="ex">The exception object.</param>
         /// <returns>bool.TRUE - when the execution of the method is successful.</returns>
-        public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception ex)
+        public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref Exception ex)
         {
             // Returns true; the handled ex is left as received and nothing is written to the
             // message list.
@@ -3163,7 +3157,7 @@ namespace prtvwservinfo_
         /// <param name="cb">The delegate to be called back, once the response is received.</param>
         /// <param name="reqState">Can be used to set the request state data.</param>
         /// <returns>bool.TRUE - when the execution of the method is successful.</returns>
-        public bool BeginExecuteService_Start(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState)
+        public bool BeginExecuteService_Start(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState)
         {
             // Returns true without reading cb or reqState.
             return true;
@@ -3186,7 +3180,7 @@ namespace prtvwservinfo_
         /// <param name="reqState">Can be used to set the request state data.</param>
         /// <param name="ex">The exception object.</param>
         /// <returns>bool.TRUE - when the execution of the method is successful.</returns>
-        public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Exception ex)
+        public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref System.Exception ex)
         {
             // Returns true; ex is left as received and nothing is logged.
             return true;
@@ -3217,7 +3211,7 @@ namespace prtvwservinfo_
         /// <param name="IDBroker">The IDataBroker object</param>
         /// <param name="bServiceResult">The Service Call status flag(set to true if returned response is success).</param>
         /// <returns>bool.TRUE - when the execution of the method is successful.</returns>
-        public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
+        public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref IContext ISMContext, ref ISessionManager ISManager, ref IMessage IMsg, ref IScreenObjectLauncher IHandler, ref IDataBroker IDBroker, ref bool bServiceResult)
         {
             // bServiceResult arrives by ref and is left as received, so the caller keeps its own
             // flag.
