@@ -50,7 +50,8 @@ namespace prtvwservinfo_.Tests
         {
             dynamic callOut = Activator.CreateInstance(type);
             TTable table = received;
-            ISessionManager manager = new SessionManager();
+            SessionManager receivedManager = new SessionManager();
+            ISessionManager manager = receivedManager;
             IContext context = (IContext)callOut;
             Exception error = new Exception("failed");
 
@@ -68,7 +69,7 @@ namespace prtvwservinfo_.Tests
 
             AssertAsReceived(received, table);
             Assert.Same(callOut, context);
-            Assert.IsType<SessionManager>(manager);
+            Assert.Same(receivedManager, manager);
         }
 
         [Theory, MemberData(nameof(CallOutsAndTables))]
