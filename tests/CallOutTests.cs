@@ -26,7 +26,7 @@ namespace prtvwservinfo_.Tests
 
         public static IEnumerable<object[]> CallOutsAndTables()
         {
-            foreach (Type type in new[] { typeof(prtvwservinfoent), typeof(prtvwservplanmain), typeof(prtvwservpurmain) })
+            foreach (Type type in CallOuts)
             {
                 yield return new object[] { type, new Dictionary<string, object> { { "key", "value" } } };
                 yield return new object[] { type, new Hashtable { { "key", "value" } } };
