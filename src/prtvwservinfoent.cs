@@ -2092,7 +2092,7 @@ namespace prtvwservinfo_ {
                 // progress. If there is no request, the lookup throws, the empty catch below
                 // absorbs it, and no message is recorded.
                 ISessionManager objSessionManager = (ISessionManager)HttpContext.Current.Session["SessionManager"];
-                IMessage msgObject = (IMessage)objSessionManager.GetMessageObject();
+                IMessage msgObject = objSessionManager.GetMessageObject();
                 // Arguments go in this order: error code, exception text, the "class :
                 // method(arguments)" context string, an empty fourth field, and "5" as the last
                 // field. Every caller in this class passes the same empty field and "5", so every
