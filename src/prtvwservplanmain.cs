@@ -31,8 +31,6 @@ namespace prtvwservinfo_
         /// </summary>
         public IControl GetControl(string sControlID)
         {
-            IControl oControl = null;
-
             try
             {
                 return null;
@@ -869,8 +867,6 @@ namespace prtvwservinfo_
         {
             // Returns null for every sControlID. sControlID arrives by ref, so assigning it here
             // would change the ID the caller goes on to look up.
-            IControl oControl = null;
-
             try
             {
                 return null;
@@ -892,8 +888,6 @@ namespace prtvwservinfo_
         public Norvano.VW.RT.Web.Controls.IControl GetControl_Start(ref System.Collections.Hashtable htContextItems, ref string sControlID)
         {
             // Hashtable counterpart of GetControl_Start; it also returns null.
-            IControl oControl = null;
-
             try
             {
                 return null;
@@ -914,8 +908,6 @@ namespace prtvwservinfo_
         public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.Generic.Dictionary<string, object> htContextItems, ref string sControlID)
         {
             // Returns null after GetControl has run, for every sControlID.
-            IControl oControl = null;
-
             try
             {
                 return null;
@@ -936,8 +928,6 @@ namespace prtvwservinfo_
         public Norvano.VW.RT.Web.Controls.IControl GetControl_End(ref System.Collections.Hashtable htContextItems, ref string sControlID)
         {
             // Hashtable counterpart of GetControl_End.
-            IControl oControl = null;
-
             try
             {
                 return null;
@@ -960,8 +950,6 @@ namespace prtvwservinfo_
         {
             // Returns null from the error path as well. exx arrives by ref and is left as
             // received.
-            IControl oControl = null;
-
             try
             {
                 return null;
@@ -983,8 +971,6 @@ namespace prtvwservinfo_
         public Norvano.VW.RT.Web.Controls.IControl GetControl_ErrHdlr(ref System.Collections.Hashtable htContextItems, ref string sControlID, ref System.Exception exx)
         {
             // Hashtable counterpart; exx is left as received.
-            IControl oControl = null;
-
             try
             {
                 return null;
@@ -2981,7 +2967,7 @@ namespace prtvwservinfo_
                 // them.
                 objMessage.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 // Returning quietly keeps a logging failure from replacing the error being
                 // reported. The cost is that a message can be lost with no record anywhere.
