@@ -24,8 +24,7 @@ namespace prtvwservinfo_
 			{
 			  
 				// Null here means this logic supplies no control for the given ID.
-				IControl ctrl=null ;
-				return ctrl ;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -52,8 +51,7 @@ namespace prtvwservinfo_
 			{
 			  
 				// The default is an empty string for every link, item and instance.
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -115,8 +113,7 @@ namespace prtvwservinfo_
 			{
 			  
 				// Null means no global variable is supplied.
-				IGlobalVariable varValue=null;
-				return varValue;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -167,9 +164,7 @@ namespace prtvwservinfo_
 				
 				// The default is one instance, so a caller that loops over the instances reads
 				// each data item once.
-				long nInstances = 1 ;
-			  
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -312,9 +307,7 @@ namespace prtvwservinfo_
 			{
 				
 				// An empty URL means this logic sets no display URL.
-				string URLValue = "";
-				
-				return URLValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -354,8 +347,7 @@ namespace prtvwservinfo_
 			  
 				// The interface method returns a boxed true for every context name, while the
 				// GetContextValue_* hooks return null.
-				object var  = true;
-				return var;
+				return true;
 			}
 			catch(Exception ex)
 			{
@@ -858,8 +850,7 @@ namespace prtvwservinfo_
 			try
 			{
 			 
-				IControl ctrl=null ;
-				return ctrl ;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -880,8 +871,7 @@ namespace prtvwservinfo_
 			try
 			{
 			 
-				IControl ctrl=null ;
-				return ctrl ;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -902,8 +892,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				IControl ctrl=null ;
-				return ctrl ;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -924,8 +913,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				IControl ctrl=null ;
-				return ctrl ;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -946,8 +934,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				IControl ctrl=null ;
-				return ctrl ;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -968,8 +955,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				IControl ctrl=null ;
-				return ctrl ;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -990,8 +976,7 @@ namespace prtvwservinfo_
 			try
 			{
 			 
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -1012,8 +997,7 @@ namespace prtvwservinfo_
 			try
 			{
 			 
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -1034,8 +1018,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -1056,8 +1039,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -1078,8 +1060,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -1100,8 +1081,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				string sValue = "";
-				return sValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -1123,8 +1103,7 @@ namespace prtvwservinfo_
 			{
 				
 				// One instance by default, the same as GetDataItemInstances.
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -1145,8 +1124,7 @@ namespace prtvwservinfo_
 			try
 			{
 				
-				long nInstances = 1;
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -1167,9 +1145,7 @@ namespace prtvwservinfo_
 			try
 			{
 				
-				long nInstances = 1;
-			  
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -1190,9 +1166,7 @@ namespace prtvwservinfo_
 			try
 			{
 				
-				long nInstances = 1 ;
-			  
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -1213,9 +1187,7 @@ namespace prtvwservinfo_
 			try
 			{
 				
-				long nInstances = 1;
-			  
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -1236,9 +1208,7 @@ namespace prtvwservinfo_
 			try
 			{
 				
-				long nInstances = 1;
-			  
-				return nInstances;
+				return 1;
 			}
 			catch(Exception ex)
 			{
@@ -1385,8 +1355,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				IGlobalVariable varValue=null;
-				return varValue;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -1407,8 +1376,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				IGlobalVariable varValue=null;
-				return varValue;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -2280,8 +2248,7 @@ namespace prtvwservinfo_
 			{
 			  
 				// The default is null, meaning the hook supplies no value for this context name.
-				object var  = null ;
-				return var;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -2302,8 +2269,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				object var  = null ;
-				return var;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -2324,8 +2290,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				object var  = null ;
-				return var;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -2346,8 +2311,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				object var  = null ;
-				return var;
+				return null;
 			}
 			catch(Exception ex)
 			{
@@ -2368,8 +2332,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				object var  = null ;
-				return var;
+				return null;
 			}
 			catch(Exception ex1)
 			{
@@ -2390,8 +2353,7 @@ namespace prtvwservinfo_
 			try
 			{
 			  
-				object var  = null ;
-				return var;
+				return null;
 			}
 			catch(Exception ex1)
 			{
@@ -2702,9 +2664,7 @@ namespace prtvwservinfo_
 		    try
 			{
 				
-				string URLValue = "";
-				
-				return URLValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -2725,9 +2685,7 @@ namespace prtvwservinfo_
 		    try
 			{
 				
-				string URLValue = "";
-				
-				return URLValue;
+				return "";
 			}
 			catch(Exception ex)
 			{
@@ -2748,9 +2706,7 @@ namespace prtvwservinfo_
 		    try
 			{
 				
-				string URLValue = "";
-				
-				return URLValue;
+				return "";
 			}
 			catch(Exception ex1)
 			{
